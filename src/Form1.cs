@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
             Text = "Masini";
             ClientSize = new Size(420, 410);
             string[] etichete = { "Culoare", "Transmisie", "Dimensiuni", "Motorizare", "Dotari", "Nume" };
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < campuri.Length; i++)
             {
                 Controls.Add(new Label { Text = etichete[i], Location = new Point(10, 13 + i * 30), AutoSize = true });
                 campuri[i] = new TextBox { Location = new Point(100, 10 + i * 30), Width = 200 };
